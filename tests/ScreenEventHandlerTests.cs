@@ -16,12 +16,28 @@ namespace ScreenBridge.Tests
 	public class ScreenEventHandlerTests
 	{
 		private readonly ScreenEventHandler handler = new ScreenEventHandler();
+		private readonly IILBO ilbo;
+		private readonly IIlboCallOut callOut;
+		// What the host hands by ref to the hooks.
+		private IContext context;
+		private Dictionary<string, object> items = new Dictionary<string, object>();
+		private ISessionManager manager = new SessionManager();
+		private IMessage message = new MessageList();
+		private IScreenObjectLauncher launcher;
+		private IDataBroker broker;
+		private bool bServiceResult = true;
+
+		public ScreenEventHandlerTests()
+		{
+			ilbo = handler;
+			callOut = handler;
+			context = handler;
+		}
 
 		[Fact]
 		public void ConstructionAnswersTrueAndLeavesTheContextItems()
 		{
-			IContext context = handler;
-			Dictionary<string, object> items = new Dictionary<string, object> { { "screen", "main" } };
+			items.Add("screen", "main");
 			Dictionary<string, object> given = items;
 			Assert.True(context.Constructor_Start(ref items));
 			Assert.True(context.Constructor_After_AddViewInfo(ref items));
@@ -34,7 +50,6 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void ControlsAndDataItemsGiveTheDefaults()
 		{
-			IILBO ilbo = handler;
 			Assert.Null(ilbo.GetControl("btnSave"));
 			Assert.Equal("", ilbo.GetDataItem("main", "txtName", 1));
 			Assert.Equal(1, ilbo.GetDataItemInstances("main", "txtName"));
@@ -45,7 +60,6 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void TheTaskGoesOnWithAnEmptyTargetUrl()
 		{
-			IILBO ilbo = handler;
 			Assert.True(ilbo.PreProcess1());
 			Assert.True(ilbo.PreProcess2());
 			Assert.True(ilbo.PreProcess3());
@@ -59,7 +73,6 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void ScreenDataHooksLeaveTheNodeAsItWas()
 		{
-			IILBO ilbo = handler;
 			XmlElement node = new XmlDocument().CreateElement("screen");
 			node.SetAttribute("control", "btnSave");
 			ilbo.UpdateScreenData("main", node);
@@ -71,7 +84,6 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void ContextValueReadsTrueAfterItIsSet()
 		{
-			IILBO ilbo = handler;
 			ilbo.SetContextValue("mode", "edit");
 			Assert.Equal(true, ilbo.GetContextValue("mode"));
 		}
@@ -79,15 +91,7 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void CalloutsAroundAnOperationGiveTheDefaults()
 		{
-			IIlboCallOut callOut = handler;
-			IContext context = handler;
-			Dictionary<string, object> items = new Dictionary<string, object>();
 			Hashtable table = new Hashtable();
-			ISessionManager manager = new SessionManager();
-			IMessage message = manager.GetMessageObject();
-			IScreenObjectLauncher launcher = null;
-			IDataBroker broker = null;
-			bool bServiceResult = true;
 			Exception ex = new Exception("failed");
 			string sTargetURL, sContextName = "mode";
 			Assert.True(callOut.PerformTask_Start("btnSave", "Click", "", out sTargetURL, ref items));
@@ -103,14 +107,6 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void AsynchronousAddOnHooksAnswerTrue()
 		{
-			IILBO ilbo = handler;
-			IContext context = handler;
-			Dictionary<string, object> items = new Dictionary<string, object>();
-			ISessionManager manager = new SessionManager();
-			IMessage message = manager.GetMessageObject();
-			IScreenObjectLauncher launcher = null;
-			IDataBroker broker = null;
-			bool bServiceResult = true;
 			VWRequestState reqState = new VWRequestState();
 			Assert.True(ilbo.BeginPerformTask_Start(null, reqState, ref items));
 			Assert.True(ilbo.BeginPerformTask_End(null, reqState, ref items));
@@ -121,22 +117,22 @@ namespace ScreenBridge.Tests
 		[Fact]
 		public void ReportGoesToTheCurrentSessionsMessageList()
 		{
-			SessionManager manager = Program.BeginRequest();
+			SessionManager sessionManager = Program.BeginRequest();
 			handler.FillMessageObject("ep_ui_prf : PerformTask()", "ILBO0009", "failed");
-			string[] report = Assert.Single(((MessageList)manager.GetMessageObject()).Messages);
+			string[] report = Assert.Single(((MessageList)sessionManager.GetMessageObject()).Messages);
 			Assert.Equal(new[] { "ILBO0009", "failed", "ep_ui_prf : PerformTask()", "", "5" }, report);
 		}
 
 		[Fact]
 		public void ReportWithNoRequestOrNoSessionManagerIsDroppedQuietly()
 		{
-			SessionManager manager = Program.BeginRequest();
+			SessionManager sessionManager = Program.BeginRequest();
 			HttpContext.Current.Session.Remove("SessionManager");
 			handler.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "failed");
-			HttpContext.Current.Session["SessionManager"] = manager;
+			HttpContext.Current.Session["SessionManager"] = sessionManager;
 			HttpContext.Current = null;
 			handler.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "failed");
-			Assert.Empty(((MessageList)manager.GetMessageObject()).Messages);
+			Assert.Empty(((MessageList)sessionManager.GetMessageObject()).Messages);
 		}
 	}
 }
